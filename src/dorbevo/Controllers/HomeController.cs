@@ -1,0 +1,36 @@
+using Microsoft.CSharp.RuntimeBinder;
+using System;
+using System.Data.Entity;
+using System.Runtime.CompilerServices;
+using System.Web;
+using System.Web.Mvc;
+using System.Data.Entity.Infrastructure;
+using System.Data.Entity.Migrations;
+
+
+namespace dorbevo.Controllers
+{
+    public class HomeController : Controller
+    {
+        public ActionResult Index()
+        {
+            return View();
+        }
+
+        public ActionResult save(WebApplication1.Models.Table obj)
+        {
+            WebApplication1.Models.PaperContext g = new WebApplication1.Models.PaperContext();
+            obj.submission_date = DateTime.Now.Date;
+            g.Table.Add(obj);
+            g.SaveChanges();
+            return RedirectToAction("Index");
+        }
+
+        public ActionResult Contact()
+        {
+            ViewBag.Message = "Your contact page.";
+
+            return View();
+        }
+    }
+}
