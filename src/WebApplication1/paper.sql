@@ -1,0 +1,23 @@
+CREATE TABLE "Table" (
+    "Id" serial PRIMARY KEY,
+    "paperTitle" text,
+    "paperNo" text,
+    name text,
+    email text,
+    designation text,
+    affiliation text,
+    title text, title_comment text,
+    abstract text, abstract_comment text,
+    introduction text, introduction_comment text,
+    literature_review text, literature_review_comment text,
+    research_question text, research_question_comment text,
+    methodology text, methodology_comment text,
+    style_and_language text, style_and_language_comment text,
+    results text, results_comment text,
+    discussion text, discussion_comment text,
+    conclusion text, conclusion_comment text,
+    "references" text, references_comment text,
+    final_recommendation text, final_recommendation_comment text,
+    editor_comment text,
+    submission_date date
+);
