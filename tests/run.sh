@@ -15,9 +15,8 @@ check() {
 check contact "$(curl -s $site/Home/Contact | grep -c 'Your contact page.')" 1
 check form "$(curl -s $site/ | grep -cE 'action="/Home/save"|>(Paper Title|12. Final Recommendation):<')" 3
 review='paperNo=P-7&name=Ann&email=a@x.org&designation=Prof&affiliation=Uni&title=Good&references=Fine'
-check save "$(curl -s -w '%{http_code} %{redirect_url}' -o /dev/null -d "paperTitle=On+Tests&$review" $site/Home/save)" "302 $site/"
+check save "$(curl -s -w '%{http_code} %{redirect_url}' -o /dev/null -d "Id=&paperTitle=On+Tests&$review" $site/Home/save)" "302 $site/"
 check stored "$(db 'SELECT "paperTitle", title, "references", abstract IS NULL, submission_date = current_date FROM "Table"')" 'On Tests|Good|Fine|t|t'
-curl -s -o /dev/null -d "paperTitle=&$review" $site/Home/save
-check refused "$(db 'SELECT count(*) FROM "Table"')" 1
+check refused "$(curl -s -d "paperTitle=&$review" $site/Home/save | grep -c '>Paper Title is a required field<') $(db 'SELECT count(*) FROM "Table"')" '1 1'
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]

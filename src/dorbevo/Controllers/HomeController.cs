@@ -17,12 +17,16 @@ namespace dorbevo.Controllers
             return View();
         }
 
-        public ActionResult save(WebApplication1.Models.Table obj)
+        public ActionResult save([Bind(Exclude = "Id")] WebApplication1.Models.Table obj)
         {
-            WebApplication1.Models.PaperContext g = new WebApplication1.Models.PaperContext();
-            obj.submission_date = DateTime.Now.Date;
-            g.Table.Add(obj);
-            g.SaveChanges();
+            if (!ModelState.IsValid)
+                return View("Index", obj);
+            using (WebApplication1.Models.PaperContext g = new WebApplication1.Models.PaperContext())
+            {
+                obj.submission_date = DateTime.Now.Date;
+                g.Table.Add(obj);
+                g.SaveChanges();
+            }
             return RedirectToAction("Index");
         }
 
