@@ -1,12 +1,5 @@
-using Microsoft.CSharp.RuntimeBinder;
 using System;
-using System.Data.Entity;
-using System.Runtime.CompilerServices;
-using System.Web;
 using System.Web.Mvc;
-using System.Data.Entity.Infrastructure;
-using System.Data.Entity.Migrations;
-
 
 namespace dorbevo.Controllers
 {
