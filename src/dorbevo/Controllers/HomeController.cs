@@ -10,15 +10,15 @@ namespace dorbevo.Controllers
             return View();
         }
 
-        public ActionResult save([Bind(Exclude = "Id")] WebApplication1.Models.Table obj)
+        public ActionResult save([Bind(Exclude = "Id")] WebApplication1.Models.Table review)
         {
             if (!ModelState.IsValid)
-                return View("Index", obj);
-            using (WebApplication1.Models.PaperContext g = new WebApplication1.Models.PaperContext())
+                return View("Index", review);
+            using (WebApplication1.Models.PaperContext db = new WebApplication1.Models.PaperContext())
             {
-                obj.submission_date = DateTime.Now.Date;
-                g.Table.Add(obj);
-                g.SaveChanges();
+                review.submission_date = DateTime.Now.Date;
+                db.Table.Add(review);
+                db.SaveChanges();
             }
             return RedirectToAction("Index");
         }
