@@ -1,5 +1,6 @@
 using System;
 using System.Web.Mvc;
+using WebApplication1.Models;
 
 namespace dorbevo.Controllers
 {
@@ -10,11 +11,11 @@ namespace dorbevo.Controllers
             return View();
         }
 
-        public ActionResult save([Bind(Exclude = "Id")] WebApplication1.Models.Table review)
+        public ActionResult save([Bind(Exclude = "Id")] Table review)
         {
             if (!ModelState.IsValid)
                 return View("Index", review);
-            using (WebApplication1.Models.PaperContext db = new WebApplication1.Models.PaperContext())
+            using (PaperContext db = new PaperContext())
             {
                 review.submission_date = DateTime.Now.Date;
                 db.Table.Add(review);
